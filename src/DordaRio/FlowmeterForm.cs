@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace DordaRio
+{
+    public partial class FlowmeterForm : Form
+    {
+    }
+}
