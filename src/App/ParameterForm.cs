@@ -11,7 +11,6 @@ using System.Threading;
 using System.Diagnostics.Eventing.Reader;
 using System.Runtime.InteropServices.ComTypes;
 using static App.main;
-using ISE.FreeType;
 
 using Timer = System.Windows.Forms.Timer;
 using Tao.Platform.Windows;
@@ -26,7 +25,7 @@ namespace App
         Button button1;
         Timer RefreshTimer = new Timer();
         main parentForm = null;
-        s_machine machine = null;
+        s_machine machine;
 
 
         protected override void Dispose(bool disposing)
@@ -128,14 +127,14 @@ namespace App
             dGv_params.Columns[1].Name = Resource.parameter3;
 
             machine = parentForm.getMachine();
-            dGv_params.Rows.Add("Parameter 1", 0, 0);
+            dGv_params.Rows.Add("Parameter 1", 0);
             dGv_params.Rows[0].HeaderCell.Value = "1";
 
             // Rows are shifted by one after the first row, and header cells are numbered 2 to 69
             // to continue from "1".
             for (int i = 0; i < 68; i++)
             {
-                dGv_params.Rows.Add(machine.Parameter[i, 0], 0, i);
+                dGv_params.Rows.Add(machine.Parameter[i, 0], 0);
                 dGv_params.Rows[i + 1].HeaderCell.Value = (i + 2).ToString();
             }
         }

@@ -22,13 +22,13 @@ namespace App
             if (!bridge)
             {
                 bridge = true;
-                enableValves(40);
+                enableValves(66);
                 button1.BackColor = Color.Red;
             }
             else
             {
                 bridge = false;
-                // Leaving bridge mode restores the valveCountS count in place of all 40 valves.
+                // Leaving bridge mode restores the valveCountS count in place of all 66 valves.
                 enableValves(valveCountS);
                 button1.BackColor = System.Drawing.SystemColors.Control;
             }

@@ -2,11 +2,12 @@ using System;
 using System.Windows.Forms;
 using Tao.OpenGl;
 using Tao.Platform.Windows;
-using ISE.FreeType;
 using System.Text;
 using System.Net.Sockets;
 using System.Resources;
 using System.Linq;
+using System.IO;
+using System.Globalization;
 
 
 
@@ -688,6 +689,96 @@ using System.Linq;
 	                return ResourceManager.GetString("valves4", resourceCulture);
 	            }
 	        }
+
+	        internal static string record1 {
+	            get {
+	                return ResourceManager.GetString("record1", resourceCulture);
+	            }
+	        }
+
+	        internal static string record2 {
+	            get {
+	                return ResourceManager.GetString("record2", resourceCulture);
+	            }
+	        }
+
+	        internal static string saveScreenshot {
+	            get {
+	                return ResourceManager.GetString("saveScreenshot", resourceCulture);
+	            }
+	        }
+
+	        internal static string FillingProcess1 {
+	            get {
+	                return ResourceManager.GetString("FillingProcess1", resourceCulture);
+	            }
+	        }
+
+	        internal static string dis1 {
+	            get {
+	                return ResourceManager.GetString("dis1", resourceCulture);
+	            }
+	        }
+
+	        internal static string saveFlowmeter {
+	            get {
+	                return ResourceManager.GetString("saveFlowmeter", resourceCulture);
+	            }
+	        }
+
+	        internal static string errorFile0 {
+	            get {
+	                return ResourceManager.GetString("errorFile0", resourceCulture);
+	            }
+	        }
+
+	        internal static string Log1 {
+	            get {
+	                return ResourceManager.GetString("Log1", resourceCulture);
+	            }
+	        }
+
+	        internal static string Log2 {
+	            get {
+	                return ResourceManager.GetString("Log2", resourceCulture);
+	            }
+	        }
+
+	        internal static string Log3 {
+	            get {
+	                return ResourceManager.GetString("Log3", resourceCulture);
+	            }
+	        }
+
+	        internal static string Log4 {
+	            get {
+	                return ResourceManager.GetString("Log4", resourceCulture);
+	            }
+	        }
+
+	        internal static string Log5 {
+	            get {
+	                return ResourceManager.GetString("Log5", resourceCulture);
+	            }
+	        }
+
+	        internal static string Log6 {
+	            get {
+	                return ResourceManager.GetString("Log6", resourceCulture);
+	            }
+	        }
+
+	        internal static string Log7 {
+	            get {
+	                return ResourceManager.GetString("Log7", resourceCulture);
+	            }
+	        }
+
+	        internal static string Log8 {
+	            get {
+	                return ResourceManager.GetString("Log8", resourceCulture);
+	            }
+	        }
 	        
 
 		}
@@ -874,6 +965,12 @@ using System.Linq;
 		/// </summary>
 		public byte ServiceToolMode			;		//hiermit wird festgelegt wer die Kontrolle über die Boxen hat
 		public bool IsFlowmeter				;
+		public bool IsProbe					;
+		public int Version					;
+
+		public bool[] Valve_Status1			;
+		public bool[] Valve_Status2			;
+		public s_r1Station r1Station		;	//Fehlerspeicher der R1-Station (ServiceToolMode 10)
 			
 		//Constructor
 		public s_machine(int var1, int var2, int var3, int var4) : this()
@@ -915,6 +1012,306 @@ using System.Linq;
 			Valve_Name		= new string[var1];
 			Valve_IsDouble	= new bool[var1];
 			Valve_IsInverted= new bool[var1];
+			Valve_Status1	= new bool[var4];
+			Valve_Status2	= new bool[var4];
+			r1Station.R1Errors = new s_r1Error[50];
 			}
 		}
+	/// <summary>
+	/// One entry of the R1 station's error log, as the machine sends it in an R1Error line.
+	/// </summary>
+	public struct s_r1Error
+		{
+		public int id;				//0 ist ein leerer Eintrag
+		public string datum;
+		public bool NeedAck;
+		public bool NeedSend;
+		public int Info1;
+		public int Info2;
+		public int Info3;
+		public int Info4;
+		}
+
+	public struct s_r1Station
+		{
+		public s_r1Error[] R1Errors;
+		}
+
+	/// <summary>
+	/// Main window. It opens the screens and holds the link to the machine: FR_Com connects to
+	/// the setup IP at port 4711, and ComTimer reads the machine's text lines
+	/// "field;value;value..." into machine on the UI thread.
+	/// </summary>
+	public partial class main : Form
+	{
+		public TcpClient FR_Com;
+
+		private const int Port = 4711;
+		private IAsyncResult connecting;
+		private int connectTicks;
+		private Decoder decoder = Encoding.UTF8.GetDecoder();
+		private string received = "";
+		private bool machineData;
+
+		private s_setup setup;
+		private s_machine machine = new s_machine(100, 68, 1056, 200);
+		private DordaRio.R1Station_ErrorLogForm errorLogForm;
+
+		[STAThread]
+		static void Main()
+		{
+			Application.EnableVisualStyles();
+			Application.Run(new main());
+		}
+
+		public main()
+		{
+			InitializeComponent();
+			readSetup();
+			connect();
+			ComTimer.Start();
+		}
+
+		public s_machine getMachine()
+		{
+			return machine;
+		}
+
+		public bool getDebug()
+		{
+			return setup.Debug == 1;
+		}
+
+		public string getSavepath()
+		{
+			return setup.Folder;
+		}
+
+		public void changeMode(int mode)
+		{
+			machine.Mode = mode;
+			if (FR_Com != null && FR_Com.Connected)
+			{
+				byte[] line = Encoding.UTF8.GetBytes("Mode;" + mode + "\n");
+				// A write on a lost link fails; the next tick of ComTimer closes FR_Com.
+				try { FR_Com.GetStream().Write(line, 0, line.Length); }
+				catch (IOException) { }
+			}
+		}
+
+		/// <summary>
+		/// setup.ini next to the exe holds lines "Name=Value"; IP, Folder and Debug are read over
+		/// the defaults of s_setup.
+		/// </summary>
+		private void readSetup()
+		{
+			setup = new s_setup(0);
+			string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "setup.ini");
+			if (!File.Exists(path)) return;
+			foreach (string line in File.ReadAllLines(path))
+			{
+				string[] entry = line.Split(new char[] { '=' }, 2);
+				if (entry.Length < 2) continue;
+				switch (entry[0].Trim())
+				{
+					case "IP": setup.IP = entry[1].Trim(); break;
+					case "Folder": setup.Folder = entry[1].Trim(); break;
+					case "Debug": int.TryParse(entry[1], out setup.Debug); break;
+				}
+			}
+		}
+
+		private void connect()
+		{
+			FR_Com = new TcpClient();
+			connecting = FR_Com.BeginConnect(setup.IP, Port, null, null);
+		}
+
+		private void ComTimer_Tick(object sender, EventArgs e)
+		{
+			if (connecting != null && connecting.IsCompleted)
+			{
+				try { FR_Com.EndConnect(connecting); }
+				catch (SocketException) { closeLink(); }
+				connecting = null;
+			}
+
+			if (FR_Com == null)
+			{
+				// Try again about every two seconds.
+				if (++connectTicks % 40 == 0) connect();
+			}
+			else if (connecting == null && FR_Com.Connected)
+			{
+				receive();
+				if (machineData && machine.ServiceToolMode == 10 && (errorLogForm == null || errorLogForm.IsDisposed))
+				{
+					errorLogForm = new DordaRio.R1Station_ErrorLogForm(this);
+					errorLogForm.Show();
+				}
+			}
+
+			bool connected = FR_Com != null && FR_Com.Connected;
+			label1.Text = "Maschine " + setup.IP + ": " + (connected ? "verbunden" : "nicht verbunden");
+			button1.Enabled = button2.Enabled = button3.Enabled = button4.Enabled = connected && machineData;
+		}
+
+		/// <summary>
+		/// Reads what has arrived without blocking and hands on every complete line. A link
+		/// that the machine closed reads as readable with nothing available.
+		/// </summary>
+		private void receive()
+		{
+			try
+			{
+				while (FR_Com.Available > 0)
+				{
+					byte[] buffer = new byte[FR_Com.Available];
+					int count = FR_Com.GetStream().Read(buffer, 0, buffer.Length);
+					char[] chars = new char[decoder.GetCharCount(buffer, 0, count)];
+					decoder.GetChars(buffer, 0, count, chars, 0);
+					received += new string(chars);
+				}
+				if (FR_Com.Client.Poll(0, SelectMode.SelectRead) && FR_Com.Available == 0) throw new IOException();
+			}
+			catch (Exception)
+			{
+				closeLink();
+				return;
+			}
+
+			int end;
+			while ((end = received.IndexOf('\n')) >= 0)
+			{
+				readLine(received.Substring(0, end).TrimEnd('\r').Split(';'));
+				received = received.Substring(end + 1);
+				machineData = true;
+			}
+		}
+
+		private void closeLink()
+		{
+			FR_Com.Close();
+			FR_Com = null;
+			received = "";
+		}
+
+		/// <summary>
+		/// One line of the machine: the s_machine field, then its values. Booleans are 0/1,
+		/// arrays come valve by valve, row by row or box by box.
+		/// </summary>
+		private void readLine(string[] f)
+		{
+			switch (f[0])
+			{
+				case "NoValves": machine.NoValves = int.Parse(f[1]); break;
+				case "NoValvesEach": machine.NoValvesEach = int.Parse(f[1]); break;
+				case "ClockCounter": machine.ClockCounter = int.Parse(f[1]); break;
+				case "CurrentSpeed": machine.CurrentSpeed = double.Parse(f[1], CultureInfo.InvariantCulture); break;
+				case "ServiceToolMode": machine.ServiceToolMode = byte.Parse(f[1]); break;
+				case "IsFlowmeter": machine.IsFlowmeter = f[1] == "1"; break;
+				case "IsProbe": machine.IsProbe = f[1] == "1"; break;
+				case "Version": machine.Version = int.Parse(f[1]); break;
+				case "ActFillingProgram": machine.ActFillingProgram = int.Parse(f[1]); break;
+				case "ReturnBA": machine.ReturnBA = int.Parse(f[1]); break;
+				case "ReturnBAText": machine.ReturnBAText = f[1]; break;
+				case "ReturnMainStatus": machine.ReturnMainStatus = int.Parse(f[1]); break;
+				case "FillingModeText": machine.FillingModeText = f[1]; break;
+				case "LatenceText": machine.LatenceText = f[1]; break;
+				case "NoValveBoxes": machine.NoValveBoxes = int.Parse(f[1]); break;
+				case "NoValveBoxesOnline": machine.NoValveBoxesOnline = int.Parse(f[1]); break;
+				case "ShiftRegister": readValues(f, machine.ShiftRegister); break;
+				case "CurrentFlow": readValues(f, machine.CurrentFlow); break;
+				case "IDM_Correction": readValues(f, machine.IDM_Correction); break;
+				case "IOL_ChannelStatus": readValues(f, machine.IOL_ChannelStatus); break;
+				case "IOL_CycleTime": readValues(f, machine.IOL_CycleTime); break;
+				case "IDM_Bridge": readFlags(f, machine.IDM_Bridge); break;
+				case "Valve_Status1": readFlags(f, machine.Valve_Status1); break;
+				case "Valve_Status2": readFlags(f, machine.Valve_Status2); break;
+				case "Valve_IsDouble": readFlags(f, machine.Valve_IsDouble); break;
+				case "Valve_IsInverted": readFlags(f, machine.Valve_IsInverted); break;
+				case "Errors": readFlags(f, machine.Errors); break;
+				case "Valve_Name": Array.Copy(f, 1, machine.Valve_Name, 0, Math.Min(f.Length - 1, machine.Valve_Name.Length)); break;
+				case "V_Stat":
+					for (int i = 0; i < f.Length - 1 && i < machine.V_Stat.Length; i++) machine.V_Stat[i / 6, i % 6] = f[i + 1] == "1";
+					break;
+				case "IOL_Out": readOutputs(f, machine.IOL_Out); break;
+				case "IOL_In": readOutputs(f, machine.IOL_In); break;
+				case "Parameter":
+					machine.Parameter[int.Parse(f[1]), 0] = f[2];
+					machine.Parameter[int.Parse(f[1]), 1] = f[3];
+					break;
+				case "R1Error":
+					s_r1Error entry = new s_r1Error();
+					entry.id = int.Parse(f[2]);
+					entry.datum = f[3];
+					entry.NeedAck = f[4] == "1";
+					entry.NeedSend = f[5] == "1";
+					entry.Info1 = int.Parse(f[6]);
+					entry.Info2 = int.Parse(f[7]);
+					entry.Info3 = int.Parse(f[8]);
+					entry.Info4 = int.Parse(f[9]);
+					machine.r1Station.R1Errors[int.Parse(f[1])] = entry;
+					break;
+			}
+		}
+
+		private void readValues(string[] f, int[] values)
+		{
+			for (int i = 0; i < f.Length - 1 && i < values.Length; i++) values[i] = int.Parse(f[i + 1]);
+		}
+
+		private void readFlags(string[] f, bool[] flags)
+		{
+			for (int i = 0; i < f.Length - 1 && i < flags.Length; i++) flags[i] = f[i + 1] == "1";
+		}
+
+		/// <summary>
+		/// One int per box, bit k is output k of that box; box n owns outputs 16 * n to 16 * n + 15.
+		/// </summary>
+		private void readOutputs(string[] f, bool[] outputs)
+		{
+			for (int box = 0; box < f.Length - 1 && box < outputs.Length / 16; box++)
+			{
+				// ToBooleanArray puts the highest set bit first, so it is reversed to bit order.
+				bool[] bits = int.Parse(f[box + 1]).ToBooleanArray().Reverse().ToArray();
+				for (int k = 0; k < 16; k++) outputs[box * 16 + k] = k < bits.Length && bits[k];
+			}
+		}
+
+		private void button1_Click(object sender, EventArgs e)
+		{
+			ValvesForm valvesForm = new ValvesForm(this);
+			valvesForm.enableValves(machine.NoValveBoxes);
+			valvesForm.Show();
+		}
+
+		private void button2_Click(object sender, EventArgs e)
+		{
+			new DordaRio.FlowmeterForm(this).Show();
+		}
+
+		private void button3_Click(object sender, EventArgs e)
+		{
+			new ParameterForm(this).Show();
+		}
+
+		private void button4_Click(object sender, EventArgs e)
+		{
+			changeMode(3);
+			new DordaRio.CircleDiagramForm(this).Show();
+		}
+
+		private void button5_Click(object sender, EventArgs e)
+		{
+			new DordaRio.LoadTraceForm(this).Show();
+		}
+
+		private void main_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			ComTimer.Stop();
+			if (errorLogForm != null && !errorLogForm.IsDisposed) errorLogForm.CloseExternal();
+			if (FR_Com != null) closeLink();
+		}
+	}
 	}

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Drawing;
 using System.Text.RegularExpressions;
+using App;
 
 using Tao.OpenGl;
 using Tao.Platform.Windows;
@@ -23,7 +24,7 @@ namespace DordaRio
         private int ServiceToolModeOld;
         private string SaveContent;
 
-        private System.PointF GlOffSet = new System.PointF { X = 0.0f, Y = 0.0f };
+        private System.Drawing.PointF GlOffSet = new System.Drawing.PointF { X = 0.0f, Y = 0.0f };
         private bool viewMouse = false;
         private float viewGlScale = 1.0f;
 
@@ -346,7 +347,7 @@ namespace DordaRio
                 float outRad = outRads[machine.NoValvesEach];
 
                 float varRadius = (inRad - outRad) / 2 + outRad;
-                System.PointF punkt1 = this.glob2cart(180 - FlaschenWinkel * (State - varStartKranz2) - FlaschenWinkel / 2 + actAngle, varRadius, true);
+                System.Drawing.PointF punkt1 = this.glob2cart(180 - FlaschenWinkel * (State - varStartKranz2) - FlaschenWinkel / 2 + actAngle, varRadius, true);
                 Gl.glTranslatef(punkt1.X + GlOffSet.X, punkt1.Y + GlOffSet.Y, 0.0f);
 
                 if (machine.ServiceToolMode == 3)
@@ -404,7 +405,7 @@ namespace DordaRio
                     //De-Bitshifted Fehler > 0
                     if (FehlerNummer > 0)
                     {
-                        System.PointF punkt3 = this.glob2cart(180 - FlaschenWinkel * (State - varStartKranz2) - FlaschenWinkel / 2 + actAngle, inRads[machine.NoValvesEach], true);
+                        System.Drawing.PointF punkt3 = this.glob2cart(180 - FlaschenWinkel * (State - varStartKranz2) - FlaschenWinkel / 2 + actAngle, inRads[machine.NoValvesEach], true);
                         Gl.glTranslatef(punkt3.X + GlOffSet.X, punkt3.Y + GlOffSet.Y, 0.0f);
 
                         this.gl_DrawString(0, 0, 0, FehlerNummer.ToString(), fix_offset);
@@ -504,7 +505,7 @@ namespace DordaRio
                                 z = -1;
                             }
 
-                            System.PointF punkt1 = glob2cart(markerWinkel + 90 + z, 500, true);   //+90°/-1 um die Markierung vom Strich wegzudrehen
+                            System.Drawing.PointF punkt1 = glob2cart(markerWinkel + 90 + z, 500, true);   //+90°/-1 um die Markierung vom Strich wegzudrehen
                             Gl.glTranslatef(punkt1.X + GlOffSet.X, punkt1.Y + GlOffSet.Y, 0.0f);
                             Gl.glRotatef(180 - markerWinkel + ausrichtung, 0, 0, 1);
                             gl_DrawString(0, 0, 0, marker[i][0], 20);
@@ -551,10 +552,10 @@ namespace DordaRio
         /// <param name="fAngle">Winkel in Grad</param>
         /// <param name="fRadius">Radius des Punktes</param>
         /// <returns>Lokaler kartesischer Punkt</returns>
-        public System.PointF glob2cart(float fAngle, float fRadius, bool swap = false)
+        public System.Drawing.PointF glob2cart(float fAngle, float fRadius, bool swap = false)
         {
-            if (swap) return new System.PointF { X = (float)(fRadius * Math.Sin(fAngle * degrad)), Y = (float)(fRadius * (Math.Cos(fAngle * degrad))) };
-            else return new System.PointF { X = (float)(fRadius * Math.Cos(fAngle * degrad)), Y = (float)(fRadius * (Math.Sin(fAngle * degrad))) };
+            if (swap) return new System.Drawing.PointF { X = (float)(fRadius * Math.Sin(fAngle * degrad)), Y = (float)(fRadius * (Math.Cos(fAngle * degrad))) };
+            else return new System.Drawing.PointF { X = (float)(fRadius * Math.Cos(fAngle * degrad)), Y = (float)(fRadius * (Math.Sin(fAngle * degrad))) };
         }
 
         /// <summary>
@@ -589,7 +590,7 @@ namespace DordaRio
         /// Same as gl_DrawCircle, except that the centre is added to every vertex instead of
         /// relying on a prior translate.
         /// </summary>
-        public void gl_DrawCircle2(float c1, float c2, float c3, System.PointF Center, float Radius, int Segmente, bool Filled = false)
+        public void gl_DrawCircle2(float c1, float c2, float c3, System.Drawing.PointF Center, float Radius, int Segmente, bool Filled = false)
         {
             float theta = 2 * (float)Math.PI / Segmente;
             float tangetial_factor = (float)Math.Sin(theta);
@@ -616,7 +617,7 @@ namespace DordaRio
         /// OuterRadius. The angle is negated in the same way as in gl_DrawFilledPie, so strokes
         /// line up with the pie edges.
         /// </summary>
-        public void gl_DrawLine(System.PointF Center, float InnerRadius, float OuterRadius, float Start)
+        public void gl_DrawLine(System.Drawing.PointF Center, float InnerRadius, float OuterRadius, float Start)
         {
             Gl.glBegin(Gl.GL_LINE_LOOP);
             {
@@ -641,7 +642,7 @@ namespace DordaRio
         /// Example: FlaschenWinkel = 10 with theta = −10 turns both corners 10° further
         /// counter-clockwise in math terms.
         /// </summary>
-        public void gl_DrawFilledPie(float c1, float c2, float c3, System.PointF Center, float InnerRadius, float OuterRadius, float Start, float theta)
+        public void gl_DrawFilledPie(float c1, float c2, float c3, System.Drawing.PointF Center, float InnerRadius, float OuterRadius, float Start, float theta)
         {
             // tan(theta) grows without bound near ±90°, so a single segment is only usable for
             // small sweeps such as one bottle pitch.
@@ -686,7 +687,7 @@ namespace DordaRio
         /// emits Segmente + 1 vertex pairs, so wide arcs stay round. Example: sweep 60, Segmente 30
         /// gives 2° per step and 31 vertex pairs.
         /// </summary>
-        public void gl_DrawFilledPie2(float c1, float c2, float c3, System.PointF Center, float InnerRadius, float OuterRadius, float Start, float sweep, int Segmente)
+        public void gl_DrawFilledPie2(float c1, float c2, float c3, System.Drawing.PointF Center, float InnerRadius, float OuterRadius, float Start, float sweep, int Segmente)
         {
             float theta = sweep / Segmente;
             float m = (float)Math.Tan(theta * degrad);

@@ -10,6 +10,7 @@ namespace DordaRio
     using System.Threading;
     using System.Windows.Forms;
     using Tao.OpenGl;
+    using App;
 
     public class LoadTraceForm : Form
     {

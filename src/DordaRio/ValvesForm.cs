@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace DordaRio
+namespace App
 {
     public partial class ValvesForm : Form
     {
@@ -1291,8 +1291,8 @@ namespace DordaRio
             	// 16 pattern of boxes 45 to 53 ends here.
             	i = 864;
             	
-            	textBox112.Text = machine.IOL_ChannelStatus[54].ToString();
-            	textBox111.Text = machine.IOL_CycleTime[54].ToString();
+            	textBox114.Text = machine.IOL_ChannelStatus[54].ToString();
+            	textBox113.Text = machine.IOL_CycleTime[54].ToString();
             	if(machine.IOL_Out[i+0]) label960.BackColor = System.Drawing.Color.Red; else label960.BackColor = System.Drawing.Color.White;
             	if(machine.IOL_Out[i+1]) label959.BackColor = System.Drawing.Color.Red; else label959.BackColor = System.Drawing.Color.White;
             	if(machine.IOL_Out[i+2]) label958.BackColor = System.Drawing.Color.Red; else label958.BackColor = System.Drawing.Color.White;
@@ -1313,8 +1313,8 @@ namespace DordaRio
             	// Box 55: i = 880, outputs 880 to 895, shown on label944 down to label929.
             	i = 880;
             	
-            	textBox112.Text = machine.IOL_ChannelStatus[55].ToString();
-            	textBox111.Text = machine.IOL_CycleTime[55].ToString();
+            	textBox116.Text = machine.IOL_ChannelStatus[55].ToString();
+            	textBox115.Text = machine.IOL_CycleTime[55].ToString();
             	if(machine.IOL_Out[i+0]) label944.BackColor = System.Drawing.Color.Red; else label944.BackColor = System.Drawing.Color.White;
             	if(machine.IOL_Out[i+1]) label943.BackColor = System.Drawing.Color.Red; else label943.BackColor = System.Drawing.Color.White;
             	if(machine.IOL_Out[i+2]) label942.BackColor = System.Drawing.Color.Red; else label942.BackColor = System.Drawing.Color.White;
@@ -1335,8 +1335,8 @@ namespace DordaRio
             	// Box 56: i = 896, outputs 896 to 911, shown on label928 down to label913.
             	i = 896;
             	
-            	textBox112.Text = machine.IOL_ChannelStatus[56].ToString();
-            	textBox111.Text = machine.IOL_CycleTime[56].ToString();
+            	textBox118.Text = machine.IOL_ChannelStatus[56].ToString();
+            	textBox117.Text = machine.IOL_CycleTime[56].ToString();
             	if(machine.IOL_Out[i+0]) label928.BackColor = System.Drawing.Color.Red; else label928.BackColor = System.Drawing.Color.White;
             	if(machine.IOL_Out[i+1]) label927.BackColor = System.Drawing.Color.Red; else label927.BackColor = System.Drawing.Color.White;
             	if(machine.IOL_Out[i+2]) label926.BackColor = System.Drawing.Color.Red; else label926.BackColor = System.Drawing.Color.White;
@@ -1357,8 +1357,8 @@ namespace DordaRio
             	// Box 57: i = 912, outputs 912 to 927, shown on label912 down to label897.
             	i = 912;
             	
-            	textBox112.Text = machine.IOL_ChannelStatus[57].ToString();
-            	textBox111.Text = machine.IOL_CycleTime[57].ToString();
+            	textBox120.Text = machine.IOL_ChannelStatus[57].ToString();
+            	textBox119.Text = machine.IOL_CycleTime[57].ToString();
             	if(machine.IOL_Out[i+0]) label912.BackColor = System.Drawing.Color.Red; else label912.BackColor = System.Drawing.Color.White;
             	if(machine.IOL_Out[i+1]) label911.BackColor = System.Drawing.Color.Red; else label911.BackColor = System.Drawing.Color.White;
             	if(machine.IOL_Out[i+2]) label910.BackColor = System.Drawing.Color.Red; else label910.BackColor = System.Drawing.Color.White;
@@ -1379,8 +1379,8 @@ namespace DordaRio
             	// Box 58: i = 928, outputs 928 to 943, shown on label896 down to label881.
             	i = 928;
             	
-            	textBox112.Text = machine.IOL_ChannelStatus[58].ToString();
-            	textBox111.Text = machine.IOL_CycleTime[58].ToString();
+            	textBox122.Text = machine.IOL_ChannelStatus[58].ToString();
+            	textBox121.Text = machine.IOL_CycleTime[58].ToString();
             	if(machine.IOL_Out[i+0]) label896.BackColor = System.Drawing.Color.Red; else label896.BackColor = System.Drawing.Color.White;
             	if(machine.IOL_Out[i+1]) label895.BackColor = System.Drawing.Color.Red; else label895.BackColor = System.Drawing.Color.White;
             	if(machine.IOL_Out[i+2]) label894.BackColor = System.Drawing.Color.Red; else label894.BackColor = System.Drawing.Color.White;
@@ -1401,8 +1401,8 @@ namespace DordaRio
             	// Box 59: i = 944, outputs 944 to 959, shown on label880 down to label865.
             	i = 944;
             	
-            	textBox112.Text = machine.IOL_ChannelStatus[59].ToString();
-            	textBox111.Text = machine.IOL_CycleTime[59].ToString();
+            	textBox124.Text = machine.IOL_ChannelStatus[59].ToString();
+            	textBox123.Text = machine.IOL_CycleTime[59].ToString();
             	if(machine.IOL_Out[i+0]) label880.BackColor = System.Drawing.Color.Red; else label880.BackColor = System.Drawing.Color.White;
             	if(machine.IOL_Out[i+1]) label879.BackColor = System.Drawing.Color.Red; else label879.BackColor = System.Drawing.Color.White;
             	if(machine.IOL_Out[i+2]) label878.BackColor = System.Drawing.Color.Red; else label878.BackColor = System.Drawing.Color.White;
@@ -1424,8 +1424,8 @@ namespace DordaRio
             	// Status and cycle time use index 60 (960 / 16).
             	i = 960;
             	
-            	textBox112.Text = machine.IOL_ChannelStatus[60].ToString();
-            	textBox111.Text = machine.IOL_CycleTime[60].ToString();
+            	textBox126.Text = machine.IOL_ChannelStatus[60].ToString();
+            	textBox125.Text = machine.IOL_CycleTime[60].ToString();
             	if(machine.IOL_Out[i+0]) label1056.BackColor = System.Drawing.Color.Red; else label1056.BackColor = System.Drawing.Color.White;
             	if(machine.IOL_Out[i+1]) label1055.BackColor = System.Drawing.Color.Red; else label1055.BackColor = System.Drawing.Color.White;
             	if(machine.IOL_Out[i+2]) label1054.BackColor = System.Drawing.Color.Red; else label1054.BackColor = System.Drawing.Color.White;
@@ -1446,8 +1446,8 @@ namespace DordaRio
             	// Box 61: i = 976, outputs 976 to 991, shown on label1040 down to label1025.
             	i = 976;
             	
-            	textBox112.Text = machine.IOL_ChannelStatus[61].ToString();
-            	textBox111.Text = machine.IOL_CycleTime[61].ToString();
+            	textBox128.Text = machine.IOL_ChannelStatus[61].ToString();
+            	textBox127.Text = machine.IOL_CycleTime[61].ToString();
             	if(machine.IOL_Out[i+0]) label1040.BackColor = System.Drawing.Color.Red; else label1040.BackColor = System.Drawing.Color.White;
             	if(machine.IOL_Out[i+1]) label1039.BackColor = System.Drawing.Color.Red; else label1039.BackColor = System.Drawing.Color.White;
             	if(machine.IOL_Out[i+2]) label1038.BackColor = System.Drawing.Color.Red; else label1038.BackColor = System.Drawing.Color.White;
@@ -1468,8 +1468,8 @@ namespace DordaRio
             	// Box 62: i = 992, outputs 992 to 1007, shown on label1024 down to label1009.
             	i = 992;
             	
-            	textBox112.Text = machine.IOL_ChannelStatus[62].ToString();
-            	textBox111.Text = machine.IOL_CycleTime[62].ToString();
+            	textBox130.Text = machine.IOL_ChannelStatus[62].ToString();
+            	textBox129.Text = machine.IOL_CycleTime[62].ToString();
             	if(machine.IOL_Out[i+0]) label1024.BackColor = System.Drawing.Color.Red; else label1024.BackColor = System.Drawing.Color.White;
             	if(machine.IOL_Out[i+1]) label1023.BackColor = System.Drawing.Color.Red; else label1023.BackColor = System.Drawing.Color.White;
             	if(machine.IOL_Out[i+2]) label1022.BackColor = System.Drawing.Color.Red; else label1022.BackColor = System.Drawing.Color.White;
@@ -1490,8 +1490,8 @@ namespace DordaRio
             	// Box 63: i = 1008, outputs 1008 to 1023, shown on label1008 down to label993.
             	i = 1008;
             	
-            	textBox112.Text = machine.IOL_ChannelStatus[63].ToString();
-            	textBox111.Text = machine.IOL_CycleTime[63].ToString();
+            	textBox132.Text = machine.IOL_ChannelStatus[63].ToString();
+            	textBox131.Text = machine.IOL_CycleTime[63].ToString();
             	if(machine.IOL_Out[i+0]) label1008.BackColor = System.Drawing.Color.Red; else label1008.BackColor = System.Drawing.Color.White;
             	if(machine.IOL_Out[i+1]) label1007.BackColor = System.Drawing.Color.Red; else label1007.BackColor = System.Drawing.Color.White;
             	if(machine.IOL_Out[i+2]) label1006.BackColor = System.Drawing.Color.Red; else label1006.BackColor = System.Drawing.Color.White;
@@ -1512,8 +1512,8 @@ namespace DordaRio
             	// Box 64: i = 1024, outputs 1024 to 1039, shown on label992 down to label977.
             	i = 1024;
             	
-            	textBox112.Text = machine.IOL_ChannelStatus[64].ToString();
-            	textBox111.Text = machine.IOL_CycleTime[64].ToString();
+            	textBox134.Text = machine.IOL_ChannelStatus[64].ToString();
+            	textBox133.Text = machine.IOL_CycleTime[64].ToString();
             	if(machine.IOL_Out[i+0]) label992.BackColor = System.Drawing.Color.Red; else label992.BackColor = System.Drawing.Color.White;
             	if(machine.IOL_Out[i+1]) label991.BackColor = System.Drawing.Color.Red; else label991.BackColor = System.Drawing.Color.White;
             	if(machine.IOL_Out[i+2]) label990.BackColor = System.Drawing.Color.Red; else label990.BackColor = System.Drawing.Color.White;
@@ -1536,8 +1536,8 @@ namespace DordaRio
             	// 1056, plus status index 66 and matching controls.
             	i = 1040;
             	
-            	textBox112.Text = machine.IOL_ChannelStatus[65].ToString();
-            	textBox111.Text = machine.IOL_CycleTime[65].ToString();
+            	textBox136.Text = machine.IOL_ChannelStatus[65].ToString();
+            	textBox135.Text = machine.IOL_CycleTime[65].ToString();
             	if(machine.IOL_Out[i+0]) label976.BackColor = System.Drawing.Color.Red; else label976.BackColor = System.Drawing.Color.White;
             	if(machine.IOL_Out[i+1]) label975.BackColor = System.Drawing.Color.Red; else label975.BackColor = System.Drawing.Color.White;
             	if(machine.IOL_Out[i+2]) label974.BackColor = System.Drawing.Color.Red; else label974.BackColor = System.Drawing.Color.White;
