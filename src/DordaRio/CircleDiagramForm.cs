@@ -895,7 +895,7 @@ namespace DordaRio
         /// </summary>
         private void btn_markerEinlesen_Click(object sender, EventArgs e)
         {
-            string[] lines = Regex.Split(textBox1.Text.Trim(), "\r\n");
+            string[] lines = Regex.Split(textBox1.Text.Trim(), "\r?\n");
             if (lines[0] == "") marker = null;
             else
             {

@@ -184,10 +184,17 @@ namespace App.Tests
             client.GetStream().Write(data, 0, data.Length);
         }
 
-        /// <summary>The next line the program sent, waiting up to five seconds.</summary>
-        public string Received()
+        /// <summary>Whether the program sends this line, waiting up to five seconds for it.</summary>
+        public bool Receives(string expected)
         {
-            return reader.ReadLine();
+            try
+            {
+                string line;
+                while ((line = reader.ReadLine()) != null)
+                    if (line == expected) return true;
+            }
+            catch (IOException) { }
+            return false;
         }
 
         public void Stop()

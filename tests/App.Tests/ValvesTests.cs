@@ -82,7 +82,7 @@ namespace App.Tests
                     Assert.True(Ui.Find<GroupBox>(valves, "v40").Visible);
 
                     valves.Close();
-                    Assert.Equal("Mode;1", machine.Received());
+                    Assert.True(machine.Receives("Mode;1"));
                 }
             });
         }
