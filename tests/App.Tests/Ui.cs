@@ -115,10 +115,9 @@ namespace App.Tests
                     }
                     else if (form.GetType().Name == "DialogForm")
                     {
-                        FileDialog dialog = (FileDialog)form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
-                            .Single(f => typeof(FileDialog).IsAssignableFrom(f.FieldType)).GetValue(form);
-                        Ui.Field<ComboBox>(dialog, "fileNameComboBox").Text = FileName;
-                        Ui.Field<Button>(dialog, "openSaveButton").PerformClick();
+                        // Mono's file dialog: the editable combo box takes the file name.
+                        form.Controls.OfType<ComboBox>().Single(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = FileName;
+                        ((Button)form.AcceptButton).PerformClick();
                     }
                 }
             };
