@@ -1194,6 +1194,7 @@ using System.Globalization;
 			FR_Com.Close();
 			FR_Com = null;
 			received = "";
+			decoder.Reset();
 		}
 
 		/// <summary>
@@ -1238,8 +1239,9 @@ using System.Globalization;
 				case "IOL_Out": readOutputs(f, machine.IOL_Out); break;
 				case "IOL_In": readOutputs(f, machine.IOL_In); break;
 				case "Parameter":
-					machine.Parameter[int.Parse(f[1]), 0] = f[2];
-					machine.Parameter[int.Parse(f[1]), 1] = f[3];
+					int row = int.Parse(f[1]);
+					machine.Parameter[row, 0] = f[2];
+					machine.Parameter[row, 1] = f[3];
 					break;
 				case "R1Error":
 					s_r1Error entry = new s_r1Error();

@@ -29,6 +29,16 @@ namespace App.Tests
             return Ui.Open<CircleDiagramForm>();
         }
 
+        /// <summary>Starts a recording to the save folder; returns the record button.</summary>
+        static Button startRecording(CircleDiagramForm circle)
+        {
+            Ui.Find<CheckBox>(circle, "checkBox2").Checked = true;
+            Button record = Ui.Find<Button>(circle, "button2");
+            record.PerformClick();
+            Assert.Equal(Ui.Text("record2"), record.Text);
+            return record;
+        }
+
         static string[] savedFile(string pattern, DateTime since)
         {
             FileInfo file = new DirectoryInfo("/tmp").GetFiles(pattern).Where(f => f.LastWriteTime >= since.AddSeconds(-1))
@@ -74,10 +84,7 @@ namespace App.Tests
                 {
                     CircleDiagramForm circle = open(machine);
                     DateTime start = DateTime.Now;
-                    Ui.Find<CheckBox>(circle, "checkBox2").Checked = true;
-                    Button record = Ui.Find<Button>(circle, "button2");
-                    record.PerformClick();
-                    Assert.Equal(Ui.Text("record2"), record.Text);
+                    Button record = startRecording(circle);
                     Ui.Pump(300);
                     record.PerformClick();
                     Assert.Equal(Ui.Text("record1"), record.Text);
@@ -106,9 +113,7 @@ namespace App.Tests
                 {
                     CircleDiagramForm circle = open(machine);
                     DateTime start = DateTime.Now;
-                    Ui.Find<CheckBox>(circle, "checkBox2").Checked = true;
-                    Button record = Ui.Find<Button>(circle, "button2");
-                    record.PerformClick();
+                    Button record = startRecording(circle);
                     Ui.Pump(200);
                     Assert.Equal(Ui.Text("record2"), record.Text);
 

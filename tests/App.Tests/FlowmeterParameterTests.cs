@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -36,10 +35,7 @@ namespace App.Tests
                     Assert.Equal(false, grid.Rows[1].Cells[1].Value);
                     Assert.Equal(true, grid.Rows[1].Cells[2].Value);
 
-                    dialogs.FileName = Path.Combine(Path.GetTempPath(), "flowmeter-test.csv");
-                    File.Delete(dialogs.FileName);
-                    Ui.Find<Button>(flowmeter, "button1").PerformClick();
-                    string[] lines = File.ReadAllLines(dialogs.FileName);
+                    string[] lines = dialogs.Save(Ui.Find<Button>(flowmeter, "button1"), "flowmeter-test.csv");
                     Assert.Equal(24, lines.Length);
                     Assert.Equal("FS:0;2.5; True; False", lines[0]);
                     Assert.Equal("FS:1;2.51; False; True", lines[1]);
@@ -74,10 +70,7 @@ namespace App.Tests
                     Assert.True(Ui.Pump(() => status.Text == Ui.Text("parameter2")));
                     Assert.Equal("55", grid.Rows[6].Cells[1].Value);
 
-                    dialogs.FileName = Path.Combine(Path.GetTempPath(), "parameter-test.csv");
-                    File.Delete(dialogs.FileName);
-                    Ui.Find<Button>(parameters, "button1").PerformClick();
-                    string[] lines = File.ReadAllLines(dialogs.FileName);
+                    string[] lines = dialogs.Save(Ui.Find<Button>(parameters, "button1"), "parameter-test.csv");
                     Assert.Equal(68, lines.Length);
                     Assert.Equal("P0; 0", lines[0]);
                     Assert.Equal("P5; 55", lines[5]);

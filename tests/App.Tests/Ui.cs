@@ -124,6 +124,15 @@ namespace App.Tests
             timer.Start();
         }
 
+        /// <summary>Clicks a save button, names the file in its dialog and returns the lines written.</summary>
+        public string[] Save(Button button, string name)
+        {
+            FileName = Path.Combine(Path.GetTempPath(), name);
+            File.Delete(FileName);
+            button.PerformClick();
+            return File.ReadAllLines(FileName);
+        }
+
         public void Dispose()
         {
             timer.Dispose();
