@@ -25,7 +25,7 @@ namespace DordaRio
         private string SaveContent;
 
         private System.Drawing.PointF GlOffSet = new System.Drawing.PointF { X = 0.0f, Y = 0.0f };
-        private bool viewMouse = false;
+        private volatile bool viewMouse = false;
         private float viewGlScale = 1.0f;
 
         ISE.FTFontGL bmpft;
@@ -100,7 +100,7 @@ namespace DordaRio
             Gl.glHint(Gl.GL_POINT_SMOOTH_HINT, Gl.GL_NICEST);
             Gl.glEnable(Gl.GL_POLYGON_SMOOTH);
             Gl.glHint(Gl.GL_POLYGON_SMOOTH_HINT, Gl.GL_NICEST);
-            Gl.glEnable(Gl.GL_MODELVIEW);
+            Gl.glMatrixMode(Gl.GL_MODELVIEW);
 
             x1 = simpleOpenGlControl1.ClientSize.Width;
             y1 = simpleOpenGlControl1.ClientSize.Height;
@@ -442,7 +442,7 @@ namespace DordaRio
                                 this.gl_DrawFilledPie(bs_pink[0], bs_pink[1], bs_pink[2], GlOffSet, outRads[machine.NoValvesEach - 1], outRads[machine.NoValvesEach], 90.0f - (FlaschenWinkel * (State - varStartKranz1) - actAngle), -FlaschenWinkel);
                                 break;
                             case 3:
-                                this.gl_DrawFilledPie(bs_red[0], bs_red[1], bs_red[0], GlOffSet, outRads[machine.NoValvesEach - 1], outRads[machine.NoValvesEach], 90.0f - (FlaschenWinkel * (State - varStartKranz1) - actAngle), -FlaschenWinkel);
+                                this.gl_DrawFilledPie(bs_red[0], bs_red[1], bs_red[2], GlOffSet, outRads[machine.NoValvesEach - 1], outRads[machine.NoValvesEach], 90.0f - (FlaschenWinkel * (State - varStartKranz1) - actAngle), -FlaschenWinkel);
                                 break;
                             default:                                
                                 break;
@@ -475,8 +475,8 @@ namespace DordaRio
                             // 370°.
                             float markerWinkel = 100.0f + (machine.NoValves - float.Parse(marker[i][1])) * FlaschenWinkel;
                             // The first character selects the colour: '[' gives red, '(' gives
-                            // blue, anything else gives green.
-                            switch (marker[i][0].Substring(0, 1))
+                            // blue, anything else or no name gives green.
+                            switch (marker[i][0].PadRight(1).Substring(0, 1))
                             {
                                 case "[":
                                     Gl.glColor3f(bs_red[0], bs_red[1], bs_red[2]);
@@ -535,10 +535,11 @@ namespace DordaRio
 
         /// <summary>
         /// A PixelSize of 0 selects the standard font size. The font is centred on the current
-        /// origin, so the caller translates there first.
+        /// origin, so the caller translates there first. Without a loaded font no text is drawn.
         /// </summary>
         public void gl_DrawString(float c1, float c2, float c3, string str, float PixelSize = 0.0f, float wrap = 0.0f)
         {
+            if (bmpft == null) return;
             Gl.glColor3f(c1, c2, c3);
             if (PixelSize == 0.0f) PixelSize = bmpft_std_size;
             bmpft.ftBeginFont(true, PixelSize);
@@ -889,9 +890,10 @@ namespace DordaRio
         }
 
         /// <summary>
-        /// One marker per line, in the form "Name=Station" or "Name=Station:ms". Empty lines and
-        /// lines with a station of 0 or one that does not parse become "Null" placeholders, which
-        /// are skipped when drawing.
+        /// One marker per line, in the form "Name=Station" or "Name=Station:ms". Empty lines, lines
+        /// without a station, lines with a station of 0 or one that does not parse, and ':' lines
+        /// whose ms are missing or do not parse become "Null" placeholders, which are skipped when
+        /// drawing.
         /// </summary>
         private void btn_markerEinlesen_Click(object sender, EventArgs e)
         {
@@ -914,15 +916,16 @@ namespace DordaRio
                         if (lines[i].Contains(":"))
                         {
                             int temp1;
+                            double temp2;
                             int.TryParse(tempMarker[i][1], out temp1);
-                            if (temp1 == 0) marker[i] = new string[] { "Null", "0", "0" };
+                            if (temp1 == 0 || tempMarker[i].Length < 3 || !double.TryParse(tempMarker[i][2], out temp2)) marker[i] = new string[] { "Null", "0", "0" };
                             else
                                 marker[i] = new string[] { tempMarker[i][0], tempMarker[i][1], tempMarker[i][2] };
                         }
                         else
                         {
-                            int temp1;
-                            int.TryParse(tempMarker[i][1], out temp1);
+                            int temp1 = 0;
+                            if (tempMarker[i].Length > 1) int.TryParse(tempMarker[i][1], out temp1);
                             if (temp1 == 0) marker[i] = new string[] { "Null", "0", "0" };
                             else
                                 marker[i] = new string[] { tempMarker[i][0], tempMarker[i][1], "0" };
@@ -990,8 +993,7 @@ namespace DordaRio
 
         private void button1_Click(object sender, EventArgs e)
         {
-            Bitmap image1 = new Bitmap(this.Size.Width, this.Size.Height);
-            image1 = Screenshot();
+            Bitmap image1 = Screenshot();
 
             if (radioButton9.Checked)
                 Clipboard.SetData(DataFormats.Bitmap, image1);
@@ -1000,9 +1002,8 @@ namespace DordaRio
             {
                 if (checkBox3.Checked)
                 {
-                    // The file name is built from hour, minute and second without padding, so
-                    // different times can produce the same name and overwrite each other.
-                    record_path = parentForm.getSavepath() + "CD_Picture_" + DateTime.Now.Hour + DateTime.Now.Minute + DateTime.Now.Second + ".jpg";
+                    // The file name is built from hour, minute and second, two digits each.
+                    record_path = parentForm.getSavepath() + "CD_Picture_" + DateTime.Now.ToString("HHmmss") + ".jpg";
                 }
                 else
                 {
@@ -1034,6 +1035,8 @@ namespace DordaRio
 
                 SavingDiaglog = false;
             }
+            // The clipboard keeps the bitmap it was given.
+            if (!radioButton9.Checked) image1.Dispose();
         }
 
         private void button2_Click(object sender, EventArgs e)
@@ -1115,7 +1118,7 @@ namespace DordaRio
         {
             if (checkBox2.Checked)
             {
-                record_path = parentForm.getSavepath() + "CD_Trace_" + DateTime.Now.Hour + DateTime.Now.Minute + DateTime.Now.Second + ".csv";
+                record_path = parentForm.getSavepath() + "CD_Trace_" + DateTime.Now.ToString("HHmmss") + ".csv";
             }
             else
             {

@@ -108,7 +108,7 @@ namespace DordaRio
         private List<PointF>[] traceList = new List<PointF>[8] { new List<PointF>(), new List<PointF>(), new List<PointF>(), new List<PointF>(), new List<PointF>(), new List<PointF>(), new List<PointF>(), new List<PointF>() };
         private PointF[] traceLastItem = new PointF[8];
 
-        private bool viewMouse = true;
+        private volatile bool viewMouse = true;
 
         private float viewGLScaleX = 1.0f;
         private float viewGLScaleY = 1.0f;
@@ -136,7 +136,7 @@ namespace DordaRio
             Gl.glHint(Gl.GL_POINT_SMOOTH_HINT, Gl.GL_NICEST);
             Gl.glEnable(Gl.GL_POLYGON_SMOOTH);
             Gl.glHint(Gl.GL_POLYGON_SMOOTH_HINT, Gl.GL_NICEST);
-            Gl.glEnable(Gl.GL_MODELVIEW);
+            Gl.glMatrixMode(Gl.GL_MODELVIEW);
             float W = (float)simpleOpenGlControl3.ClientSize.Width;
             float H = (float)simpleOpenGlControl3.ClientSize.Height;
             // This is the base transform that every frame builds on. It maps the control's client
@@ -719,14 +719,14 @@ namespace DordaRio
 
         /// <summary>
         /// This runs on a worker thread and loops without pausing until MouseUp sets viewMouse back
-        /// to true.
+        /// to true. The grab point is taken once, so the plot follows the mouse from there.
         /// </summary>
         private void glmousemove()
         {
+            float tempX = ((2 * Control.MousePosition.X) / viewGLScaleX) - GlOffSet.X;
+            float tempY = ((2 * Control.MousePosition.Y) / viewGLScaleY) + GlOffSet.Y;
             while (viewMouse == false)
             {
-                float tempX = ((2 * Control.MousePosition.X) / viewGLScaleX) - GlOffSet.X;
-                float tempY = ((2 * Control.MousePosition.Y) / viewGLScaleY) + GlOffSet.Y;
                 GlOffSet.X = ((2 * Control.MousePosition.X) / viewGLScaleX) - tempX;
                 GlOffSet.Y = -(((2 * Control.MousePosition.Y) / viewGLScaleY) - tempY);
             }
@@ -889,7 +889,7 @@ namespace DordaRio
                         {
                             // The header text begins after six characters. Matching on the first
                             // four means that "Var1" must lead the line.
-                            if (temp_string.Substring(0, 4) == "Var1")
+                            if (temp_string.StartsWith("Var1"))
                             {
                                 PosVars[0] = temp_int;
                                 viewTrace1.Text = temp_string.Substring(6, temp_string.Length - 6);
@@ -902,7 +902,7 @@ namespace DordaRio
                                 // listed there.
                                 comboBox9.SelectedIndex = 0;
                             }
-                            if (temp_string.Substring(0, 4) == "Var2")
+                            if (temp_string.StartsWith("Var2"))
                             {
                                 PosVars[1] = temp_int;
                                 viewTrace2.Text = temp_string.Substring(6, temp_string.Length - 6);
@@ -922,7 +922,7 @@ namespace DordaRio
                                 comboBox10.Enabled = true;
                                 comboBox10.SelectedIndex = 1;
                             }
-                            if (temp_string.Substring(0, 4) == "Var3")
+                            if (temp_string.StartsWith("Var3"))
                             {
                                 PosVars[2] = temp_int;
                                 viewTrace3.Text = temp_string.Substring(6, temp_string.Length - 6);
@@ -939,7 +939,7 @@ namespace DordaRio
                                 comboBox11.Enabled = true;
                                 comboBox11.SelectedIndex = 2;
                             }
-                            if (temp_string.Substring(0, 4) == "Var4")
+                            if (temp_string.StartsWith("Var4"))
                             {
                                 PosVars[3] = temp_int;
                                 viewTrace4.Text = temp_string.Substring(6, temp_string.Length - 6);
@@ -956,7 +956,7 @@ namespace DordaRio
                                 comboBox12.Enabled = true;
                                 comboBox12.SelectedIndex = 3;
                             }
-                            if (temp_string.Substring(0, 4) == "Var5")
+                            if (temp_string.StartsWith("Var5"))
                             {
                                 PosVars[4] = temp_int;
                                 viewTrace5.Text = temp_string.Substring(6, temp_string.Length - 6);
@@ -973,7 +973,7 @@ namespace DordaRio
                                 comboBox13.Enabled = true;
                                 comboBox13.SelectedIndex = 4;
                             }
-                            if (temp_string.Substring(0, 4) == "Var6")
+                            if (temp_string.StartsWith("Var6"))
                             {
                                 PosVars[5] = temp_int;
                                 viewTrace6.Text = temp_string.Substring(6, temp_string.Length - 6);
@@ -990,7 +990,7 @@ namespace DordaRio
                                 comboBox14.Enabled = true;
                                 comboBox14.SelectedIndex = 5;
                             }
-                            if (temp_string.Substring(0, 4) == "Var7")
+                            if (temp_string.StartsWith("Var7"))
                             {
                                 PosVars[6] = temp_int;
                                 viewTrace7.Text = temp_string.Substring(6, temp_string.Length - 6);
@@ -1007,7 +1007,7 @@ namespace DordaRio
                                 comboBox15.Enabled = true;
                                 comboBox15.SelectedIndex = 6;
                             }
-                            if (temp_string.Substring(0, 4) == "Var8")
+                            if (temp_string.StartsWith("Var8"))
                             {
                                 PosVars[7] = temp_int;
                                 viewTrace8.Text = temp_string.Substring(6, temp_string.Length - 6);
@@ -1254,6 +1254,7 @@ namespace DordaRio
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing) RefreshTimer.Dispose();
             if (disposing && (components != null))
             {
                 components.Dispose();

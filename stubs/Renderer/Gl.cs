@@ -28,6 +28,7 @@ namespace Tao.OpenGl
         public static void glEnable(int cap) { }
         public static void glFlush() { }
         public static void glHint(int target, int mode) { }
+        public static void glMatrixMode(int mode) { }
         public static void glRotatef(float angle, float x, float y, float z) { }
         public static void glScalef(float x, float y, float z) { }
         public static void glTranslated(double x, double y, double z) { }

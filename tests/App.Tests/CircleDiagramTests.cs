@@ -59,16 +59,21 @@ namespace App.Tests
                     Assert.False(Ui.Find<GroupBox>(circle, "groupBox4").Enabled);
                     Ui.Find<RadioButton>(circle, "radioButton4").Checked = true;
                     // Typed lines end in a line feed under Mono, loaded ones in CR LF.
-                    Ui.Find<TextBox>(circle, "textBox1").Text = "Start=10:500\nStopp=20\r\n\r\nEnde=0\nText=x";
+                    // Lines without a station or with missing or wrong ms become placeholders.
+                    Ui.Find<TextBox>(circle, "textBox1").Text = "Start=10:500\nStopp=20\r\n\r\nEnde=0\nText=x\nOhne\nKurz:7\nLeer=8:\nText=9:x\n=11";
                     Ui.Find<Button>(circle, "btn_markerEinlesen").PerformClick();
 
                     string[][] marker = Ui.Field<string[][]>(circle, "marker");
-                    Assert.Equal(5, marker.Length);
+                    Assert.Equal(10, marker.Length);
                     Assert.Equal(new[] { "Start", "10", "500" }, marker[0]);
                     Assert.Equal(new[] { "Stopp", "20", "0" }, marker[1]);
                     Assert.Equal(new[] { "Null", "0", "0" }, marker[2]);
                     Assert.Equal(new[] { "Null", "0", "0" }, marker[3]);
-                    Assert.Equal(new[] { "Null", "0", "0" }, marker[4]);
+                    Assert.All(marker.Skip(4).Take(5), entry => Assert.Equal(new[] { "Null", "0", "0" }, entry));
+                    Assert.Equal(new[] { "", "11", "0" }, marker[9]);
+                    // A marker without a name is drawn as well.
+                    Ui.Pump(200);
+                    Assert.False(circle.IsDisposed);
                     Assert.Equal(Ui.Text("circle1") + "2: Entlasten [DV]", Ui.Find<Label>(circle, "V2").Text);
                 }
             });

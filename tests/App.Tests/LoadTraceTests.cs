@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -21,6 +22,12 @@ namespace App.Tests
             return trace;
         }
 
+        static void mouse(Control control, string handler)
+        {
+            typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0) });
+        }
+
         [Fact]
         public void TwoChannelTraceFillsOnlyItsChannels()
         {
@@ -29,7 +36,8 @@ namespace App.Tests
                 using (FakeMachine machine = new FakeMachine())
                 using (Dialogs dialogs = new Dialogs())
                 {
-                    LoadTraceForm trace = load(machine, dialogs, "-=Trace=-", "Füllventil 7",
+                    // The blank line after the caption is skipped.
+                    LoadTraceForm trace = load(machine, dialogs, "-=Trace=-", "Füllventil 7", "",
                         "Var1: Ventil offen", "(x=0, y=0)", "(x=100, y=1)", "(x=200, y=0)",
                         "Var2: Druck", "(x=0, y=1.5)", "(x=100, y=2.25)");
 
@@ -52,6 +60,19 @@ namespace App.Tests
                     Assert.False(isBool[1]);
                     Assert.True(Ui.Pump(() => Ui.Find<TextBox>(trace, "t2Value").Text == 2.25f.ToString()));
                     Assert.Equal("0", Ui.Find<TextBox>(trace, "t1Value").Text);
+
+                    // Dragging with the left button moves the plot with the mouse: 10 pixels
+                    // right and 5 down at the loaded scales 0.2 and 1.
+                    Control plot = Ui.Find<Control>(trace, "simpleOpenGlControl3");
+                    Cursor.Position = new Point(400, 400);
+                    Ui.Pump(100);
+                    mouse(plot, "OnMouseDown");
+                    Ui.Pump(100);
+                    Cursor.Position = new Point(410, 405);
+                    Ui.Pump(100);
+                    mouse(plot, "OnMouseUp");
+                    Ui.Pump(100);
+                    Assert.Equal(new PointF(-4650, -360), Ui.Field<PointF>(trace, "GlOffSet"));
                 }
             });
         }
