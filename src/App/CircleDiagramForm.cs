@@ -25,7 +25,7 @@ namespace App
         private const float degrad = (float)0.017453292;
 
         private PointF GlOffSet = new PointF(0, 0);
-        bool viewMouse = false;
+        volatile bool viewMouse = false;
         float viewGlScale = 1;
 
         FTFontGL bmpft;
@@ -285,8 +285,8 @@ namespace App
                 {
                     for (int i = 0; i < marker.Length; i++)
                     {
-                        // "Null" entries come from empty lines or position 0 when the markers are
-                        // read, and they are never drawn.
+                        // "Null" entries come from empty lines, position 0 or lines that do not
+                        // parse when the markers are read, and they are never drawn.
                         if (marker[i][0] != "Null")
                         {
                             // Marker angle counts positions backwards from NoValves, plus a fixed
@@ -296,8 +296,8 @@ namespace App
                             float winkel = 100 + ((machine.NoValves - float.Parse(marker[i][1])) * FlaschenWinkel);
 
                             // The first character of the marker name picks the colour: '[' red,
-                            // '(' blue, anything else green.
-                            switch (marker[i][0].Substring(0, 1))
+                            // '(' blue, anything else or no name green.
+                            switch (marker[i][0].PadRight(1).Substring(0, 1))
                             {
                                 case "[":
                                     Gl.glColor3f(bs_red[0], bs_red[1], bs_red[2]); //rot   1
@@ -358,10 +358,11 @@ namespace App
 
         /// <summary>
         /// PixelSize 0 selects bmpft_std_size. The colour is set before ftBeginFont and applies to
-        /// the whole string.
+        /// the whole string. Without a loaded font no text is drawn.
         /// </summary>
         public void gl_DrawString(float c1, float c2, float c3, string str, float PixelSize = 0, float wrap = 0)
         {
+            if (bmpft == null) return;
             Gl.glColor3f(c1, c2, c3);
 
             // Hinweis: bmpft_std_size muss an Textgröße angepasst werden, wenn diese größer/kleiner als 24 ist
@@ -763,8 +764,9 @@ namespace App
 
         /// <summary>
         /// Each line has the form name=position or name=position:time. Empty input clears all
-        /// markers. Empty lines and position 0, or a position that is not a number, become "Null"
-        /// entries that keep their index.
+        /// markers. Empty lines, lines without a position, position 0, a position that is not a
+        /// number, and a missing time or one that is not a number after ':' become "Null" entries
+        /// that keep their index.
         /// </summary>
         private void btn_markerEinlesen_Click(object sender, EventArgs e)
         {
@@ -796,13 +798,15 @@ namespace App
                         // stored as "0", so no sequence arc is drawn.
                         if (findNull[i].Contains(":")) // Marker mit Sequenz
                         {
+                            double sequenz;
                             int.TryParse(tempMarker[i][1], out flaschennummer);
-                            if (flaschennummer == 0) marker[i] = new string[] { "Null", "0", "0" };
+                            if (flaschennummer == 0 || tempMarker[i].Length < 3 || !double.TryParse(tempMarker[i][2], out sequenz)) marker[i] = new string[] { "Null", "0", "0" };
                             else marker[i] = new string[] { tempMarker[i][0], tempMarker[i][1], tempMarker[i][2] };
                         }
                         else // Marker ohne Sequenz
                         {
-                            int.TryParse(tempMarker[i][1], out flaschennummer);
+                            flaschennummer = 0;
+                            if (tempMarker[i].Length > 1) int.TryParse(tempMarker[i][1], out flaschennummer);
                             if (flaschennummer == 0) marker[i] = new string[] { "Null", "0", "0" };
                             else marker[i] = new string[] { tempMarker[i][0], tempMarker[i][1], "0" };
                         }
@@ -914,7 +918,7 @@ namespace App
             Gl.glHint(Gl.GL_POINT_SMOOTH_HINT, Gl.GL_NICEST);
             Gl.glEnable(Gl.GL_POLYGON_SMOOTH);
             Gl.glHint(Gl.GL_POLYGON_SMOOTH_HINT, Gl.GL_NICEST);
-            Gl.glEnable(Gl.GL_MODELVIEW);
+            Gl.glMatrixMode(Gl.GL_MODELVIEW);
 
             // Größe des Fensters (Scaling)
             x1 = simpleOpenGlControl1.ClientSize.Width;
@@ -1059,8 +1063,8 @@ namespace App
             }
             catch (Exception ex)
             {
-                // If the font fails to load, bmpft stays null and the error is only shown in debug
-                // mode.
+                // If the font fails to load, bmpft stays null, gl_DrawString draws no text and the
+                // error is only shown in debug mode.
                 if (parentForm.getDebug()) MessageBox.Show(ex.ToString());
             }
 
