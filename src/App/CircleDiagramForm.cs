@@ -771,7 +771,7 @@ namespace App
         private void btn_markerEinlesen_Click(object sender, EventArgs e)
         {
             string tempString = textBox1.Text.Trim();
-            string[] findNull = System.Text.RegularExpressions.Regex.Split(tempString, "\r\n");
+            string[] findNull = System.Text.RegularExpressions.Regex.Split(tempString, "\r?\n");
 
             if (findNull[0] == "") marker = null;
             else
